@@ -1,0 +1,54 @@
+/*
+ * Loads ModuleInterface.dll as a host does and resolves the signature of every exported member,
+ * so that a DockPanelSuite, Windows Forms or GlobalPublic type that can't be loaded fails the test.
+ */
+using System;
+using System.Reflection;
+using Xunit;
+
+namespace ModuleInterface.Tests
+{
+    public class ContractTests
+    {
+        private static readonly string[] Contracts =
+        {
+            "ICanvasPlugin", "IChangeSenceEffectsPlugin", "IChannelPlugin", "IDockContentPlugin",
+            "IHistoryRecordsPlugin", "IInfoDisplayPlugin", "IMACFGeneratePlugin", "IMainPlugin",
+            "IMaterialPlugin", "IMenuPlugin", "IModuleSaveLoad", "INoticePlugin", "IOpenMaterialType",
+            "IOpenSenceType", "IPackageGeneratePlugin", "IProjectConvertPlugin", "IPropertiesPlugin",
+            "ISencePlugin", "ISimulatorPlugin", "ISpecialEffectsPlugin", "ITimeLinePlugin"
+        };
+
+        [Fact]
+        public void EveryContractIsExportedAndItsSignaturesLoad()
+        {
+            Type[] exported = typeof(IMenuPlugin).Assembly.GetExportedTypes();
+            foreach (string contract in Contracts)
+            {
+                Assert.Contains(exported, type => type.FullName == "ModuleInterface." + contract);
+            }
+            foreach (Type type in exported)
+            {
+                foreach (MemberInfo member in type.GetMembers())
+                {
+                    if (member is MethodInfo method)
+                    {
+                        Assert.NotNull(method.ReturnType);
+                        foreach (ParameterInfo parameter in method.GetParameters())
+                        {
+                            Assert.NotNull(parameter.ParameterType);
+                        }
+                    }
+                    else if (member is PropertyInfo property)
+                    {
+                        Assert.NotNull(property.PropertyType);
+                    }
+                    else if (member is EventInfo eventInfo)
+                    {
+                        Assert.NotNull(eventInfo.EventHandlerType);
+                    }
+                }
+            }
+        }
+    }
+}

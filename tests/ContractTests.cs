@@ -29,23 +29,13 @@ namespace ModuleInterface.Tests
             }
             foreach (Type type in exported)
             {
-                foreach (MemberInfo member in type.GetMembers())
+                // Property and event accessors are methods too, so this covers their types.
+                foreach (MethodInfo method in type.GetMethods())
                 {
-                    if (member is MethodInfo method)
+                    Assert.NotNull(method.ReturnType);
+                    foreach (ParameterInfo parameter in method.GetParameters())
                     {
-                        Assert.NotNull(method.ReturnType);
-                        foreach (ParameterInfo parameter in method.GetParameters())
-                        {
-                            Assert.NotNull(parameter.ParameterType);
-                        }
-                    }
-                    else if (member is PropertyInfo property)
-                    {
-                        Assert.NotNull(property.PropertyType);
-                    }
-                    else if (member is EventInfo eventInfo)
-                    {
-                        Assert.NotNull(eventInfo.EventHandlerType);
+                        Assert.NotNull(parameter.ParameterType);
                     }
                 }
             }

@@ -53,7 +53,7 @@ namespace ModuleInterface
         /// <summary>
         /// 移动场景。
         /// </summary>
-        void MoveSence(int formIndex, int toIndex);
+        void MoveSence(int fromIndex, int toIndex);
         /// <summary>
         /// 刷新场景缩略图。
         /// </summary>

@@ -27,9 +27,9 @@ namespace ModuleInterface
         void CreateMaterial(EMaterial eMaterial);
         void DeleteSelectedMaterial();
         /// <summary>
-        /// Moves the material at formIndex so that it sits at toIndex.
+        /// Moves the material at fromIndex so that it sits at toIndex.
         /// </summary>
-        void MoveMaterial(int formIndex, int toIndex);
+        void MoveMaterial(int fromIndex, int toIndex);
 
         /// <summary>
         /// The active frame, which callers can both read and set.
